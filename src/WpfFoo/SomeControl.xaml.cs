@@ -19,9 +19,9 @@ namespace WpfFoo
             for (int i = 0; i < 20; i++)
             {
                 DataItem item = new DataItem();
-                item.FirstName = i.ToString() + " FN";
-                item.LastName = i.ToString() + " LN";
-                item.Address = i.ToString() + " Address";
+                item.FirstName = i + " FN";
+                item.LastName = i + " LN";
+                item.Address = i + " Address";
                 items.Add(item);
             }
         }
